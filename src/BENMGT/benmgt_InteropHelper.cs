@@ -1,0 +1,733 @@
+namespace BENMGT
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using System.Threading;
+
+    [StructLayout(LayoutKind.Sequential)]
+    internal sealed partial class __D_EMP_BEN_DTL_EventProvider : __D_EMP_BEN_DTL_Event, IDisposable {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        // Queries for a connection point and creates an event provider helper object.
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            Guid iid_coclass_interface = new Guid(new byte[] { 0xc7, 0x54, 0xfc, 0xcf, 0x9f, 0x65, 0xd8, 0x49, 0xb9, 0x9c, 0xe0, 0xdb, 0x29, 0xad, 0xb9, 0xdd });
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid_coclass_interface, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+        
+        // Adds a helper to the connection point.
+        public void add_PropertyChanged(__D_EMP_BEN_DTL_PropertyChangedEventHandler handler)
+        {
+            Monitor.Enter(this);
+            try {
+            if (m_ConnectionPoint == null) 
+                Init();
+
+            __D_EMP_BEN_DTL_SinkHelper helper = new __D_EMP_BEN_DTL_SinkHelper();
+            
+            Int32 cookie = 0;
+            m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_PropertyChangedDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
+            } finally {
+                Monitor.Exit(this);
+            }
+        }
+
+        // Removes a helper from the connection point.
+        public void remove_PropertyChanged(__D_EMP_BEN_DTL_PropertyChangedEventHandler handler)
+        {
+            Monitor.Enter(this);
+            try {
+            if (m_aEventSinkHelpers == null)
+                return;
+        
+            Int32 count = m_aEventSinkHelpers.Count;
+            for (Int32 i = 0; i < count; i++) {
+        
+                __D_EMP_BEN_DTL_SinkHelper helper = (__D_EMP_BEN_DTL_SinkHelper)m_aEventSinkHelpers[i];
+        
+                if ((helper.m_PropertyChangedDelegate != null) && (helper.m_PropertyChangedDelegate.Equals(handler))) {
+                    m_aEventSinkHelpers.RemoveAt(i);
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    if (count <= 1) {
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }       
+                    break;
+                    }       
+                }
+            } finally {
+                Monitor.Exit(this);
+            }
+        }
+
+        // Constructor for an event provider helper.
+        public __D_EMP_BEN_DTL_EventProvider(Object container)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
+        }
+        
+        public void Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [TypeLibTypeAttribute((Int16)(TypeLibTypeFlags.FHidden))]
+    public sealed class __M_LEVEL_CODE_SinkHelper :  __M_LEVEL_CODE
+    {
+        public __M_LEVEL_CODE_PropertyChangedEventHandler m_PropertyChangedDelegate;
+        public Int32 m_dwCookie;
+
+        // Sink helper constructor
+        internal __M_LEVEL_CODE_SinkHelper()
+        {    
+            m_dwCookie = 0;
+            m_PropertyChangedDelegate = null; 
+        
+        }
+
+        // Redirector for PropertyChanged
+        public void PropertyChanged(ref String strIDAsString)
+        {
+        
+            if (m_PropertyChangedDelegate != null)
+                m_PropertyChangedDelegate(ref strIDAsString);
+        
+        }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    internal sealed partial class __M_LEVEL_CODE_EventProvider : __M_LEVEL_CODE_Event, IDisposable 
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        // Queries for a connection point and creates an event provider helper object.
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null; 
+            Guid iid_coclass_interface = new Guid(new byte[] { 0xdf, 0x34, 0x7f, 0x20, 0x37, 0x4a, 0x18, 0x42, 0x8c, 0x8f, 0x12, 0x22, 0x0a, 0xce, 0xe3, 0xb8 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid_coclass_interface, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+        
+        // Adds a helper to the connection point.
+        public void add_PropertyChanged(__M_LEVEL_CODE_PropertyChangedEventHandler handler)
+        {
+            Monitor.Enter(this);
+            try {
+            if (m_ConnectionPoint == null) 
+                Init();
+
+            __M_LEVEL_CODE_SinkHelper helper = new __M_LEVEL_CODE_SinkHelper();
+            
+            Int32 cookie = 0;
+            m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_PropertyChangedDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
+            } finally {
+                Monitor.Exit(this);
+            }
+        }
+
+        // Removes a helper from the connection point.
+        public void remove_PropertyChanged(__M_LEVEL_CODE_PropertyChangedEventHandler handler)
+        {
+            Monitor.Enter(this);
+            try {
+            if (m_aEventSinkHelpers == null)
+                return;
+        
+            Int32 count = m_aEventSinkHelpers.Count;
+            for (Int32 i = 0; i < count; i++) {
+        
+                __M_LEVEL_CODE_SinkHelper helper = (__M_LEVEL_CODE_SinkHelper)m_aEventSinkHelpers[i];
+        
+                if ((helper.m_PropertyChangedDelegate != null) && (helper.m_PropertyChangedDelegate.Equals(handler))) {
+                    m_aEventSinkHelpers.RemoveAt(i);
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    if (count <= 1) {
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }       
+                    break;
+                    }       
+                }
+            } finally {
+                Monitor.Exit(this);
+            }
+        }
+
+        // Constructor for an event provider helper.
+        public __M_LEVEL_CODE_EventProvider(Object container)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
+        }
+        
+        public void Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [TypeLibTypeAttribute((Int16)(TypeLibTypeFlags.FHidden))]
+    public sealed class __M_BEN_STATUS_SinkHelper :  __M_BEN_STATUS
+    {
+        public __M_BEN_STATUS_PropertyChangedEventHandler m_PropertyChangedDelegate;
+        public Int32 m_dwCookie;
+
+        // Sink helper constructor
+        internal __M_BEN_STATUS_SinkHelper()
+        {    
+            m_dwCookie = 0;
+            m_PropertyChangedDelegate = null; 
+        
+        }
+
+        // Redirector for PropertyChanged
+        public void PropertyChanged(ref String strIDAsString)
+        {
+        
+            if (m_PropertyChangedDelegate != null)
+                m_PropertyChangedDelegate(ref strIDAsString);
+        
+        }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    internal sealed partial class __M_BEN_STATUS_EventProvider : __M_BEN_STATUS_Event, IDisposable 
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        // Queries for a connection point and creates an event provider helper object.
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null; 
+            Guid iid_coclass_interface = new Guid(new byte[] { 0xbf, 0x03, 0x44, 0x91, 0xc7, 0xbc, 0x14, 0x46, 0xb7, 0x6c, 0xab, 0x52, 0x4e, 0xef, 0xc5, 0xa5 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid_coclass_interface, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+        
+        // Adds a helper to the connection point.
+        public void add_PropertyChanged(__M_BEN_STATUS_PropertyChangedEventHandler handler)
+        {
+            Monitor.Enter(this);
+            try {
+            if (m_ConnectionPoint == null) 
+                Init();
+
+            __M_BEN_STATUS_SinkHelper helper = new __M_BEN_STATUS_SinkHelper();
+            
+            Int32 cookie = 0;
+            m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_PropertyChangedDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
+            } finally {
+                Monitor.Exit(this);
+            }
+        }
+
+        // Removes a helper from the connection point.
+        public void remove_PropertyChanged(__M_BEN_STATUS_PropertyChangedEventHandler handler)
+        {
+            Monitor.Enter(this);
+            try {
+            if (m_aEventSinkHelpers == null)
+                return;
+        
+            Int32 count = m_aEventSinkHelpers.Count;
+            for (Int32 i = 0; i < count; i++) {
+        
+                __M_BEN_STATUS_SinkHelper helper = (__M_BEN_STATUS_SinkHelper)m_aEventSinkHelpers[i];
+        
+                if ((helper.m_PropertyChangedDelegate != null) && (helper.m_PropertyChangedDelegate.Equals(handler))) {
+                    m_aEventSinkHelpers.RemoveAt(i);
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    if (count <= 1) {
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }       
+                    break;
+                    }       
+                }
+            } finally {
+                Monitor.Exit(this);
+            }
+        }
+
+        // Constructor for an event provider helper.
+        public __M_BEN_STATUS_EventProvider(Object container)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
+        }
+        
+        public void Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [TypeLibTypeAttribute((Int16)(TypeLibTypeFlags.FHidden))]
+    public sealed class __M_DEPENDENT_CODE_SinkHelper :  __M_DEPENDENT_CODE
+    {
+        public __M_DEPENDENT_CODE_PropertyChangedEventHandler m_PropertyChangedDelegate;
+        public Int32 m_dwCookie;
+
+        // Sink helper constructor
+        internal __M_DEPENDENT_CODE_SinkHelper()
+        {    
+            m_dwCookie = 0;
+            m_PropertyChangedDelegate = null; 
+        
+        }
+
+        // Redirector for PropertyChanged
+        public void PropertyChanged(ref String strIDAsString)
+        {
+        
+            if (m_PropertyChangedDelegate != null)
+                m_PropertyChangedDelegate(ref strIDAsString);
+        
+        }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    internal sealed partial class __M_DEPENDENT_CODE_EventProvider : __M_DEPENDENT_CODE_Event, IDisposable 
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        // Queries for a connection point and creates an event provider helper object.
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null; 
+            Guid iid_coclass_interface = new Guid(new byte[] { 0x05, 0x3d, 0x34, 0xf7, 0x31, 0xe5, 0x2f, 0x42, 0xb1, 0xc4, 0x56, 0xb7, 0x0c, 0x84, 0xf3, 0x3d });
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid_coclass_interface, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+        
+        // Adds a helper to the connection point.
+        public void add_PropertyChanged(__M_DEPENDENT_CODE_PropertyChangedEventHandler handler)
+        {
+            Monitor.Enter(this);
+            try {
+            if (m_ConnectionPoint == null) 
+                Init();
+
+            __M_DEPENDENT_CODE_SinkHelper helper = new __M_DEPENDENT_CODE_SinkHelper();
+            
+            Int32 cookie = 0;
+            m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_PropertyChangedDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
+            } finally {
+                Monitor.Exit(this);
+            }
+        }
+
+        // Removes a helper from the connection point.
+        public void remove_PropertyChanged(__M_DEPENDENT_CODE_PropertyChangedEventHandler handler)
+        {
+            Monitor.Enter(this);
+            try {
+            if (m_aEventSinkHelpers == null)
+                return;
+        
+            Int32 count = m_aEventSinkHelpers.Count;
+            for (Int32 i = 0; i < count; i++) {
+        
+                __M_DEPENDENT_CODE_SinkHelper helper = (__M_DEPENDENT_CODE_SinkHelper)m_aEventSinkHelpers[i];
+        
+                if ((helper.m_PropertyChangedDelegate != null) && (helper.m_PropertyChangedDelegate.Equals(handler))) {
+                    m_aEventSinkHelpers.RemoveAt(i);
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    if (count <= 1) {
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }       
+                    break;
+                    }       
+                }
+            } finally {
+                Monitor.Exit(this);
+            }
+        }
+
+        // Constructor for an event provider helper.
+        public __M_DEPENDENT_CODE_EventProvider(Object container)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
+        }
+        
+        public void Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [TypeLibTypeAttribute((Int16)(TypeLibTypeFlags.FHidden))]
+    public sealed class __D_EMP_CUSTOMER_SinkHelper :  __D_EMP_CUSTOMER
+    {
+        public __D_EMP_CUSTOMER_PropertyChangedEventHandler m_PropertyChangedDelegate;
+        public Int32 m_dwCookie;
+
+        // Sink helper constructor
+        internal __D_EMP_CUSTOMER_SinkHelper()
+        {    
+            m_dwCookie = 0;
+            m_PropertyChangedDelegate = null; 
+        
+        }
+
+        // Redirector for PropertyChanged
+        public void PropertyChanged(ref String strIDAsString)
+        {
+        
+            if (m_PropertyChangedDelegate != null)
+                m_PropertyChangedDelegate(ref strIDAsString);
+        
+        }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    internal sealed partial class __D_EMP_CUSTOMER_EventProvider : __D_EMP_CUSTOMER_Event, IDisposable 
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        // Queries for a connection point and creates an event provider helper object.
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null; 
+            Guid iid_coclass_interface = new Guid(new byte[] { 0x89, 0x06, 0xe3, 0x60, 0xdd, 0x5c, 0xb7, 0x46, 0x8c, 0xe6, 0x97, 0x96, 0x8d, 0xa0, 0x07, 0x8f });
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid_coclass_interface, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+        
+        // Adds a helper to the connection point.
+        public void add_PropertyChanged(__D_EMP_CUSTOMER_PropertyChangedEventHandler handler)
+        {
+            Monitor.Enter(this);
+            try {
+            if (m_ConnectionPoint == null) 
+                Init();
+
+            __D_EMP_CUSTOMER_SinkHelper helper = new __D_EMP_CUSTOMER_SinkHelper();
+            
+            Int32 cookie = 0;
+            m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_PropertyChangedDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
+            } finally {
+                Monitor.Exit(this);
+            }
+        }
+
+        // Removes a helper from the connection point.
+        public void remove_PropertyChanged(__D_EMP_CUSTOMER_PropertyChangedEventHandler handler)
+        {
+            Monitor.Enter(this);
+            try {
+            if (m_aEventSinkHelpers == null)
+                return;
+        
+            Int32 count = m_aEventSinkHelpers.Count;
+            for (Int32 i = 0; i < count; i++) {
+        
+                __D_EMP_CUSTOMER_SinkHelper helper = (__D_EMP_CUSTOMER_SinkHelper)m_aEventSinkHelpers[i];
+        
+                if ((helper.m_PropertyChangedDelegate != null) && (helper.m_PropertyChangedDelegate.Equals(handler))) {
+                    m_aEventSinkHelpers.RemoveAt(i);
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    if (count <= 1) {
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }       
+                    break;
+                    }       
+                }
+            } finally {
+                Monitor.Exit(this);
+            }
+        }
+
+        // Constructor for an event provider helper.
+        public __D_EMP_CUSTOMER_EventProvider(Object container)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
+        }
+        
+        public void Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [TypeLibTypeAttribute((Int16)(TypeLibTypeFlags.FHidden))]
+    public sealed class __M_PLAN_CODE_SinkHelper : __M_PLAN_CODE {
+        public __M_PLAN_CODE_PropertyChangedEventHandler m_PropertyChangedDelegate;
+        public Int32 m_dwCookie;
+
+        // Sink helper constructor
+        internal __M_PLAN_CODE_SinkHelper()
+        {    
+            m_dwCookie = 0;
+            m_PropertyChangedDelegate = null; 
+        
+        }
+
+        // Redirector for PropertyChanged
+        public void PropertyChanged(ref String strIDAsString)
+        {
+        
+            if (m_PropertyChangedDelegate != null)
+                m_PropertyChangedDelegate(ref strIDAsString);
+        
+        }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    internal sealed partial class __M_PLAN_CODE_EventProvider : __M_PLAN_CODE_Event, IDisposable 
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        // Queries for a connection point and creates an event provider helper object.
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null; 
+            Guid iid_coclass_interface = new Guid(new byte[] { 0x72, 0x22, 0x6c, 0x44, 0xb5, 0xcb, 0xae, 0x4f, 0xb8, 0x92, 0x80, 0xca, 0xb5, 0x9a, 0x2b, 0x55 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid_coclass_interface, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+        
+        // Adds a helper to the connection point.
+        public void add_PropertyChanged(__M_PLAN_CODE_PropertyChangedEventHandler handler)
+        {
+            Monitor.Enter(this);
+            try {
+            if (m_ConnectionPoint == null) 
+                Init();
+
+            __M_PLAN_CODE_SinkHelper helper = new __M_PLAN_CODE_SinkHelper();
+            
+            Int32 cookie = 0;
+            m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_PropertyChangedDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
+            } finally {
+                Monitor.Exit(this);
+            }
+        }
+
+        // Removes a helper from the connection point.
+        public void remove_PropertyChanged(__M_PLAN_CODE_PropertyChangedEventHandler handler)
+        {
+            Monitor.Enter(this);
+            try {
+            if (m_aEventSinkHelpers == null)
+                return;
+        
+            Int32 count = m_aEventSinkHelpers.Count;
+            for (Int32 i = 0; i < count; i++) {
+        
+                __M_PLAN_CODE_SinkHelper helper = (__M_PLAN_CODE_SinkHelper)m_aEventSinkHelpers[i];
+        
+                if ((helper.m_PropertyChangedDelegate != null) && (helper.m_PropertyChangedDelegate.Equals(handler))) {
+                    m_aEventSinkHelpers.RemoveAt(i);
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    if (count <= 1) {
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }       
+                    break;
+                    }       
+                }
+            } finally {
+                Monitor.Exit(this);
+            }
+        }
+
+        // Constructor for an event provider helper.
+        public __M_PLAN_CODE_EventProvider(Object container)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
+        }
+        
+        public void Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [TypeLibTypeAttribute((Int16)(TypeLibTypeFlags.FHidden))]
+    public sealed class __D_DEPENDENTS_SinkHelper :  __D_DEPENDENTS
+    {
+        public __D_DEPENDENTS_PropertyChangedEventHandler m_PropertyChangedDelegate;
+        public Int32 m_dwCookie;
+
+        // Sink helper constructor
+        internal __D_DEPENDENTS_SinkHelper()
+        {    
+            m_dwCookie = 0;
+            m_PropertyChangedDelegate = null; 
+        
+        }
+
+        // Redirector for PropertyChanged
+        public void PropertyChanged(ref String strIDAsString)
+        {
+        
+            if (m_PropertyChangedDelegate != null)
+                m_PropertyChangedDelegate(ref strIDAsString);
+        
+        }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    internal sealed partial class __D_DEPENDENTS_EventProvider : __D_DEPENDENTS_Event, IDisposable 
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        // Queries for a connection point and creates an event provider helper object.
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null; 
+            Guid iid_coclass_interface = new Guid(new byte[] { 0xbc, 0x69, 0xc6, 0x29, 0x87, 0x19, 0xaa, 0x4d, 0xae, 0xc2, 0x8c, 0xad, 0x83, 0xd3, 0x5f, 0x29 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid_coclass_interface, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+        
+        // Adds a helper to the connection point.
+        public void add_PropertyChanged(__D_DEPENDENTS_PropertyChangedEventHandler handler)
+        {
+            Monitor.Enter(this);
+            try {
+            if (m_ConnectionPoint == null) 
+                Init();
+
+            __D_DEPENDENTS_SinkHelper helper = new __D_DEPENDENTS_SinkHelper();
+            
+            Int32 cookie = 0;
+            m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_PropertyChangedDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
+            } finally {
+                Monitor.Exit(this);
+            }
+        }
+
+        // Removes a helper from the connection point.
+        public void remove_PropertyChanged(__D_DEPENDENTS_PropertyChangedEventHandler handler)
+        {
+            Monitor.Enter(this);
+            try {
+            if (m_aEventSinkHelpers == null)
+                return;
+        
+            Int32 count = m_aEventSinkHelpers.Count;
+            for (Int32 i = 0; i < count; i++) {
+        
+                __D_DEPENDENTS_SinkHelper helper = (__D_DEPENDENTS_SinkHelper)m_aEventSinkHelpers[i];
+        
+                if ((helper.m_PropertyChangedDelegate != null) && (helper.m_PropertyChangedDelegate.Equals(handler))) {
+                    m_aEventSinkHelpers.RemoveAt(i);
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    if (count <= 1) {
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }       
+                    break;
+                    }       
+                }
+            } finally {
+                Monitor.Exit(this);
+            }
+        }
+
+        // Constructor for an event provider helper.
+        public __D_DEPENDENTS_EventProvider(Object container)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
+        }
+        
+        public void Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [TypeLibTypeAttribute((Int16)(TypeLibTypeFlags.FHidden))]
+    public sealed class __D_DED_CLASS_LIST_SinkHelper :  __D_DED_CLASS_LIST
+    {
+        public __D_DED_CLASS_LIST_PropertyChangedEventHandler m_PropertyChangedDelegate;
+        public Int32 m_dwCookie;
+
+        // Sink helper constructor
+        internal __D_DED_CLASS_LIST_SinkHelper()
+        {    
+            m_dwCookie = 0;
+            m_PropertyChangedDelegate = null; 
+        
+        }
+
+        // Redirector for PropertyChanged
+        public void PropertyChanged(ref String strIDAsString)
+        {
+        
+            if (m_PropertyChangedDelegate != null)
+                m_PropertyChangedDelegate(ref strIDAsString);
+        
+        }
+    }
+}
