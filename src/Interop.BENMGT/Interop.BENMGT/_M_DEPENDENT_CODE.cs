@@ -40,9 +40,9 @@ namespace BENMGT
         [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030005)]
         string get_BdcRfu();
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030002)]
-        void set_ExtraData([Out, In, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        void set_ExtraData([Out, In, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         [return: MarshalAs(UnmanagedType.Interface)] [DispId(0x68030002), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
-        QSSKernel.QSSDictionary get_ExtraData();
+        TELTANORKernel.TELTANORDictionary get_ExtraData();
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)]
         void set_IsEmpty([In, Out] ref bool p0);
         [DispId(0x68030001), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]

@@ -52,9 +52,9 @@ namespace BENMGT
         [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x68030005), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         string get_BlcRfu();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030002)]
-        void set_ExtraData([Out, In, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        void set_ExtraData([Out, In, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] [SpecialName, DispId(0x68030002)]
-        QSSKernel.QSSDictionary get_ExtraData();
+        TELTANORKernel.TELTANORDictionary get_ExtraData();
         [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         void set_IsEmpty([In, Out] ref bool p0);
         [DispId(0x68030001), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
