@@ -117,6 +117,8 @@ namespace BENMGT {
             }
         }
         
+        event __M_PKG_ASSIGN_PropertyChangedEventHandler __M_PKG_ASSIGN_Event.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+
         public __M_PKG_ASSIGN_EventProvider(object pCPC) {
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pCPC));
         }
@@ -125,7 +127,6 @@ namespace BENMGT {
         /// Dispose
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -246,6 +247,8 @@ namespace BENMGT {
             }
         }
         
+        event __D_CAP_AMOUNT_PropertyChangedEventHandler __D_CAP_AMOUNT_Event.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+
         public __D_CAP_AMOUNT_EventProvider(object pCPC) {
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pCPC));
         }
@@ -254,7 +257,6 @@ namespace BENMGT {
         /// Dispose
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -375,6 +377,8 @@ namespace BENMGT {
             }
         }
         
+        event __D_EMP_BEN_HDR_PropertyChangedEventHandler __D_EMP_BEN_HDR_Event.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+
         public __D_EMP_BEN_HDR_EventProvider(object pCPC) {
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pCPC));
         }
@@ -383,7 +387,6 @@ namespace BENMGT {
         /// Dispose
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -504,6 +507,8 @@ namespace BENMGT {
             }
         }
         
+        event __D_PLAN_LEVEL_PropertyChangedEventHandler __D_PLAN_LEVEL_Event.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+
         public __D_PLAN_LEVEL_EventProvider(object pCPC) {
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pCPC));
         }
@@ -512,7 +517,6 @@ namespace BENMGT {
         /// Dispose
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -633,6 +637,8 @@ namespace BENMGT {
             }
         }
         
+        event __M_PACKAGE_CODE_PropertyChangedEventHandler __M_PACKAGE_CODE_Event.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+
         public __M_PACKAGE_CODE_EventProvider(object pCPC) {
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pCPC));
         }
@@ -641,7 +647,6 @@ namespace BENMGT {
         /// Dispose
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -762,6 +767,8 @@ namespace BENMGT {
             }
         }
         
+        event __D_EMP_DED_SCHED_PropertyChangedEventHandler __D_EMP_DED_SCHED_Event.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+
         public __D_EMP_DED_SCHED_EventProvider(object pCPC) {
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pCPC));
         }
@@ -770,7 +777,6 @@ namespace BENMGT {
         /// Dispose
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -891,6 +897,8 @@ namespace BENMGT {
             }
         }
         
+        event __M_BEN_FTE_TBL_PropertyChangedEventHandler __M_BEN_FTE_TBL_Event.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+
         public __M_BEN_FTE_TBL_EventProvider(object pCPC) {
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pCPC));
         }
@@ -899,7 +907,6 @@ namespace BENMGT {
         /// Dispose
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             global::System.GC.SuppressFinalize(this);
         }
     }

@@ -70,6 +70,8 @@ namespace BENMGT
             }
         }
 
+        event __D_EMP_BEN_DTL_PropertyChangedEventHandler __D_EMP_BEN_DTL_Event.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+
         // Constructor for an event provider helper.
         public __D_EMP_BEN_DTL_EventProvider(Object container)
         {
@@ -78,7 +80,6 @@ namespace BENMGT
         
         public void Dispose()
         {
-            Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -174,6 +175,8 @@ namespace BENMGT
             }
         }
 
+        event __M_LEVEL_CODE_PropertyChangedEventHandler __M_LEVEL_CODE_Event.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+
         // Constructor for an event provider helper.
         public __M_LEVEL_CODE_EventProvider(Object container)
         {
@@ -182,7 +185,6 @@ namespace BENMGT
         
         public void Dispose()
         {
-            Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -278,6 +280,8 @@ namespace BENMGT
             }
         }
 
+        event __M_BEN_STATUS_PropertyChangedEventHandler __M_BEN_STATUS_Event.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+
         // Constructor for an event provider helper.
         public __M_BEN_STATUS_EventProvider(Object container)
         {
@@ -286,7 +290,6 @@ namespace BENMGT
         
         public void Dispose()
         {
-            Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -382,6 +385,8 @@ namespace BENMGT
             }
         }
 
+        event __M_DEPENDENT_CODE_PropertyChangedEventHandler __M_DEPENDENT_CODE_Event.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+
         // Constructor for an event provider helper.
         public __M_DEPENDENT_CODE_EventProvider(Object container)
         {
@@ -390,7 +395,6 @@ namespace BENMGT
         
         public void Dispose()
         {
-            Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -486,6 +490,8 @@ namespace BENMGT
             }
         }
 
+        event __D_EMP_CUSTOMER_PropertyChangedEventHandler __D_EMP_CUSTOMER_Event.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+
         // Constructor for an event provider helper.
         public __D_EMP_CUSTOMER_EventProvider(Object container)
         {
@@ -494,7 +500,6 @@ namespace BENMGT
         
         public void Dispose()
         {
-            Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -589,6 +594,8 @@ namespace BENMGT
             }
         }
 
+        event __M_PLAN_CODE_PropertyChangedEventHandler __M_PLAN_CODE_Event.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+
         // Constructor for an event provider helper.
         public __M_PLAN_CODE_EventProvider(Object container)
         {
@@ -597,7 +604,6 @@ namespace BENMGT
         
         public void Dispose()
         {
-            Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -693,6 +699,8 @@ namespace BENMGT
             }
         }
 
+        event __D_DEPENDENTS_PropertyChangedEventHandler __D_DEPENDENTS_Event.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+
         // Constructor for an event provider helper.
         public __D_DEPENDENTS_EventProvider(Object container)
         {
@@ -701,7 +709,6 @@ namespace BENMGT
         
         public void Dispose()
         {
-            Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
