@@ -5,7 +5,7 @@ namespace BENMGT
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Runtime.CompilerServices;
-    using QSSKernel;
+    using TELTANORKernel;
 
 
     internal sealed class __D_DED_CLASS_LIST_EventProvider : __D_DED_CLASS_LIST_Event, IDisposable
@@ -303,12 +303,12 @@ namespace BENMGT
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027074)]
-        public virtual extern void set_ExtraData([In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
+        public virtual extern void set_ExtraData([In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027074)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSDictionary get_ExtraData();
+        public virtual extern TELTANORDictionary get_ExtraData();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027073)]
@@ -342,5 +342,7 @@ namespace BENMGT
         public virtual extern void FromString(
             [MarshalAs(UnmanagedType.BStr)] [In()] [Out()] ref string s, 
             [MarshalAs(UnmanagedType.BStr)] [In()] [Out()] ref string strDataFormat);
+
+        public virtual extern event __D_BEN_INVOICE_PropertyChangedEventHandler PropertyChanged;
     }
 }

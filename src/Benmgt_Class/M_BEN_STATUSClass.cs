@@ -54,5 +54,6 @@ namespace BENMGT
         public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [DispId(0x60030010), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string s, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        public virtual extern event __M_BEN_STATUS_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -58,5 +58,6 @@ namespace BENMGT
         public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030011)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string s, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        public virtual extern event __M_DEPENDENT_CODE_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -161,6 +161,8 @@ namespace BENMGT
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809366)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void FromString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string s, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_CAP_AMOUNT_PropertyChangedEventHandler PropertyChanged;
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -270,6 +272,8 @@ namespace BENMGT
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809360)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void FromString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string s, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_DED_CLASS_LIST_PropertyChangedEventHandler PropertyChanged;
     }
 }
 #pragma warning restore 1591
