@@ -127,6 +127,20 @@ namespace BENMGT {
         /// Dispose
         /// </summary>
         public void Dispose() {
+            global::System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (global::BENMGT.__M_PKG_ASSIGN_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                global::System.Threading.Monitor.Exit(this);
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -257,6 +271,20 @@ namespace BENMGT {
         /// Dispose
         /// </summary>
         public void Dispose() {
+            global::System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (global::BENMGT.__D_CAP_AMOUNT_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                global::System.Threading.Monitor.Exit(this);
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -387,6 +415,20 @@ namespace BENMGT {
         /// Dispose
         /// </summary>
         public void Dispose() {
+            global::System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (global::BENMGT.__D_EMP_BEN_HDR_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                global::System.Threading.Monitor.Exit(this);
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -517,6 +559,20 @@ namespace BENMGT {
         /// Dispose
         /// </summary>
         public void Dispose() {
+            global::System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (global::BENMGT.__D_PLAN_LEVEL_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                global::System.Threading.Monitor.Exit(this);
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -647,6 +703,20 @@ namespace BENMGT {
         /// Dispose
         /// </summary>
         public void Dispose() {
+            global::System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (global::BENMGT.__M_PACKAGE_CODE_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                global::System.Threading.Monitor.Exit(this);
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -777,6 +847,20 @@ namespace BENMGT {
         /// Dispose
         /// </summary>
         public void Dispose() {
+            global::System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (global::BENMGT.__D_EMP_DED_SCHED_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                global::System.Threading.Monitor.Exit(this);
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -907,6 +991,20 @@ namespace BENMGT {
         /// Dispose
         /// </summary>
         public void Dispose() {
+            global::System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (global::BENMGT.__M_BEN_FTE_TBL_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                global::System.Threading.Monitor.Exit(this);
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }

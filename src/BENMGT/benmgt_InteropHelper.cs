@@ -80,6 +80,18 @@ namespace BENMGT
         
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try {
+            if (m_ConnectionPoint != null) {
+                foreach (__D_EMP_BEN_DTL_SinkHelper helper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            } finally {
+                Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -185,6 +197,18 @@ namespace BENMGT
         
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try {
+            if (m_ConnectionPoint != null) {
+                foreach (__M_LEVEL_CODE_SinkHelper helper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            } finally {
+                Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -290,6 +314,18 @@ namespace BENMGT
         
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try {
+            if (m_ConnectionPoint != null) {
+                foreach (__M_BEN_STATUS_SinkHelper helper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            } finally {
+                Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -395,6 +431,18 @@ namespace BENMGT
         
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try {
+            if (m_ConnectionPoint != null) {
+                foreach (__M_DEPENDENT_CODE_SinkHelper helper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            } finally {
+                Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -500,6 +548,18 @@ namespace BENMGT
         
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try {
+            if (m_ConnectionPoint != null) {
+                foreach (__D_EMP_CUSTOMER_SinkHelper helper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            } finally {
+                Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -604,6 +664,18 @@ namespace BENMGT
         
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try {
+            if (m_ConnectionPoint != null) {
+                foreach (__M_PLAN_CODE_SinkHelper helper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            } finally {
+                Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -709,6 +781,18 @@ namespace BENMGT
         
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try {
+            if (m_ConnectionPoint != null) {
+                foreach (__D_DEPENDENTS_SinkHelper helper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            } finally {
+                Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
