@@ -112,11 +112,11 @@ namespace BENMGT
         }
 
         // Redirector for PropertyChanged
-        public void PropertyChanged(ref String strIDAsString)
+        public void PropertyChanged(ref String propertyName)
         {
         
             if (m_PropertyChangedDelegate != null)
-                m_PropertyChangedDelegate(ref strIDAsString);
+                m_PropertyChangedDelegate(ref propertyName);
         
         }
     }
@@ -229,11 +229,11 @@ namespace BENMGT
         }
 
         // Redirector for PropertyChanged
-        public void PropertyChanged(ref String strIDAsString)
+        public void PropertyChanged(ref String propertyName)
         {
         
             if (m_PropertyChangedDelegate != null)
-                m_PropertyChangedDelegate(ref strIDAsString);
+                m_PropertyChangedDelegate(ref propertyName);
         
         }
     }
@@ -346,11 +346,11 @@ namespace BENMGT
         }
 
         // Redirector for PropertyChanged
-        public void PropertyChanged(ref String strIDAsString)
+        public void PropertyChanged(ref String propertyName)
         {
         
             if (m_PropertyChangedDelegate != null)
-                m_PropertyChangedDelegate(ref strIDAsString);
+                m_PropertyChangedDelegate(ref propertyName);
         
         }
     }
@@ -463,11 +463,11 @@ namespace BENMGT
         }
 
         // Redirector for PropertyChanged
-        public void PropertyChanged(ref String strIDAsString)
+        public void PropertyChanged(ref String propertyName)
         {
         
             if (m_PropertyChangedDelegate != null)
-                m_PropertyChangedDelegate(ref strIDAsString);
+                m_PropertyChangedDelegate(ref propertyName);
         
         }
     }
@@ -579,11 +579,11 @@ namespace BENMGT
         }
 
         // Redirector for PropertyChanged
-        public void PropertyChanged(ref String strIDAsString)
+        public void PropertyChanged(ref String propertyName)
         {
         
             if (m_PropertyChangedDelegate != null)
-                m_PropertyChangedDelegate(ref strIDAsString);
+                m_PropertyChangedDelegate(ref propertyName);
         
         }
     }
@@ -696,11 +696,11 @@ namespace BENMGT
         }
 
         // Redirector for PropertyChanged
-        public void PropertyChanged(ref String strIDAsString)
+        public void PropertyChanged(ref String propertyName)
         {
         
             if (m_PropertyChangedDelegate != null)
-                m_PropertyChangedDelegate(ref strIDAsString);
+                m_PropertyChangedDelegate(ref propertyName);
         
         }
     }
@@ -813,11 +813,11 @@ namespace BENMGT
         }
 
         // Redirector for PropertyChanged
-        public void PropertyChanged(ref String strIDAsString)
+        public void PropertyChanged(ref String propertyName)
         {
         
             if (m_PropertyChangedDelegate != null)
-                m_PropertyChangedDelegate(ref strIDAsString);
+                m_PropertyChangedDelegate(ref propertyName);
         
         }
     }
