@@ -59,7 +59,7 @@ namespace BENMGT {
                         183};
             g = new System.Guid(guidBytes);
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         
@@ -203,7 +203,7 @@ namespace BENMGT {
                         34};
             g = new System.Guid(guidBytes);
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         
@@ -347,7 +347,7 @@ namespace BENMGT {
                         104};
             g = new System.Guid(guidBytes);
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         
@@ -491,7 +491,7 @@ namespace BENMGT {
                         14};
             g = new System.Guid(guidBytes);
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         
@@ -635,7 +635,7 @@ namespace BENMGT {
                         116};
             g = new System.Guid(guidBytes);
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         
@@ -779,7 +779,7 @@ namespace BENMGT {
                         163};
             g = new System.Guid(guidBytes);
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         
@@ -923,7 +923,7 @@ namespace BENMGT {
                         0};
             g = new System.Guid(guidBytes);
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         
