@@ -6,7 +6,7 @@ namespace BENMGT
     [global::System.Runtime.InteropServices.GuidAttribute("C675B9A7-2A2F-4FC9-B7E5-0046E9E0758F")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("BENMGT.__D_CAP_AMOUNT\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class D_CAP_AMOUNTClass : _D_CAP_AMOUNT, D_CAP_AMOUNT, __D_CAP_AMOUNT_Event
     {
         
@@ -169,7 +169,7 @@ namespace BENMGT
     [global::System.Runtime.InteropServices.GuidAttribute("A5FD47DE-48AA-4669-A8C6-D93D1072FB47")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("BENMGT.__D_DED_CLASS_LIST\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class D_DED_CLASS_LISTClass : _D_DED_CLASS_LIST, D_DED_CLASS_LIST, __D_DED_CLASS_LIST_Event
     {
         
