@@ -24,7 +24,7 @@ namespace BENMGT
         private void Init()
         {
             IConnectionPoint connectionPoint = null;
-            Guid eventsGuid = new Guid("D559603D-9498-491B-8C01-23314BCCAA20");
+            Guid eventsGuid = typeof(__D_DED_CLASS_LIST).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
             m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
@@ -135,7 +135,7 @@ namespace BENMGT
         private void Init()
         {
             IConnectionPoint connectionPoint = null;
-            Guid eventsGuid = new Guid("2CB1FA65-A473-495C-BBCC-CEE030F8DA8F");
+            Guid eventsGuid = typeof(__D_BEN_INVOICE).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
             m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();

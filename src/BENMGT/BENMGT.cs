@@ -39,26 +39,8 @@ namespace BENMGT {
         // Lazily initialize connection point
         private void Init() {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            global::System.Guid g;
-            byte[] guidBytes = new byte[] {
-                        87,
-                        100,
-                        247,
-                        190,
-                        45,
-                        174,
-                        230,
-                        73,
-                        173,
-                        72,
-                        76,
-                        194,
-                        120,
-                        59,
-                        139,
-                        183};
-            g = new System.Guid(guidBytes);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            global::System.Guid eventsGuid = typeof(global::BENMGT.__M_PKG_ASSIGN).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pCP);
             this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
@@ -183,26 +165,8 @@ namespace BENMGT {
         // Lazily initialize connection point
         private void Init() {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            global::System.Guid g;
-            byte[] guidBytes = new byte[] {
-                        144,
-                        235,
-                        8,
-                        227,
-                        1,
-                        79,
-                        248,
-                        79,
-                        168,
-                        229,
-                        221,
-                        17,
-                        44,
-                        49,
-                        170,
-                        34};
-            g = new System.Guid(guidBytes);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            global::System.Guid eventsGuid = typeof(global::BENMGT.__D_CAP_AMOUNT).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pCP);
             this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
@@ -327,26 +291,8 @@ namespace BENMGT {
         // Lazily initialize connection point
         private void Init() {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            global::System.Guid g;
-            byte[] guidBytes = new byte[] {
-                        128,
-                        136,
-                        51,
-                        82,
-                        46,
-                        199,
-                        24,
-                        78,
-                        166,
-                        9,
-                        165,
-                        21,
-                        36,
-                        97,
-                        176,
-                        104};
-            g = new System.Guid(guidBytes);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            global::System.Guid eventsGuid = typeof(global::BENMGT.__D_EMP_BEN_HDR).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pCP);
             this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
@@ -471,26 +417,8 @@ namespace BENMGT {
         // Lazily initialize connection point
         private void Init() {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            global::System.Guid g;
-            byte[] guidBytes = new byte[] {
-                        63,
-                        140,
-                        83,
-                        66,
-                        99,
-                        19,
-                        94,
-                        65,
-                        141,
-                        36,
-                        106,
-                        191,
-                        95,
-                        197,
-                        98,
-                        14};
-            g = new System.Guid(guidBytes);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            global::System.Guid eventsGuid = typeof(global::BENMGT.__D_PLAN_LEVEL).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pCP);
             this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
@@ -615,26 +543,8 @@ namespace BENMGT {
         // Lazily initialize connection point
         private void Init() {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            global::System.Guid g;
-            byte[] guidBytes = new byte[] {
-                        183,
-                        15,
-                        121,
-                        255,
-                        146,
-                        229,
-                        166,
-                        77,
-                        175,
-                        138,
-                        206,
-                        198,
-                        242,
-                        215,
-                        29,
-                        116};
-            g = new System.Guid(guidBytes);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            global::System.Guid eventsGuid = typeof(global::BENMGT.__M_PACKAGE_CODE).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pCP);
             this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
@@ -759,26 +669,8 @@ namespace BENMGT {
         // Lazily initialize connection point
         private void Init() {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            global::System.Guid g;
-            byte[] guidBytes = new byte[] {
-                        238,
-                        58,
-                        190,
-                        183,
-                        129,
-                        75,
-                        19,
-                        71,
-                        159,
-                        222,
-                        122,
-                        46,
-                        56,
-                        65,
-                        232,
-                        163};
-            g = new System.Guid(guidBytes);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            global::System.Guid eventsGuid = typeof(global::BENMGT.__D_EMP_DED_SCHED).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pCP);
             this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
@@ -903,26 +795,8 @@ namespace BENMGT {
         // Lazily initialize connection point
         private void Init() {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            global::System.Guid g;
-            byte[] guidBytes = new byte[] {
-                        127,
-                        136,
-                        185,
-                        43,
-                        37,
-                        87,
-                        95,
-                        65,
-                        156,
-                        136,
-                        23,
-                        109,
-                        165,
-                        190,
-                        122,
-                        0};
-            g = new System.Guid(guidBytes);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            global::System.Guid eventsGuid = typeof(global::BENMGT.__M_BEN_FTE_TBL).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pCP);
             this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }

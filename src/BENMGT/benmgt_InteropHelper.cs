@@ -15,8 +15,8 @@ namespace BENMGT
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            Guid iid_coclass_interface = new Guid(new byte[] { 0xc7, 0x54, 0xfc, 0xcf, 0x9f, 0x65, 0xd8, 0x49, 0xb9, 0x9c, 0xe0, 0xdb, 0x29, 0xad, 0xb9, 0xdd });
-            m_ConnectionPointContainer.FindConnectionPoint(ref iid_coclass_interface, out tmp);
+            Guid eventsGuid = typeof(__D_EMP_BEN_DTL).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmp);
             m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -132,8 +132,8 @@ namespace BENMGT
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null; 
-            Guid iid_coclass_interface = new Guid(new byte[] { 0xdf, 0x34, 0x7f, 0x20, 0x37, 0x4a, 0x18, 0x42, 0x8c, 0x8f, 0x12, 0x22, 0x0a, 0xce, 0xe3, 0xb8 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref iid_coclass_interface, out tmp);
+            Guid eventsGuid = typeof(__M_LEVEL_CODE).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmp);
             m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -249,8 +249,8 @@ namespace BENMGT
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null; 
-            Guid iid_coclass_interface = new Guid(new byte[] { 0xbf, 0x03, 0x44, 0x91, 0xc7, 0xbc, 0x14, 0x46, 0xb7, 0x6c, 0xab, 0x52, 0x4e, 0xef, 0xc5, 0xa5 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref iid_coclass_interface, out tmp);
+            Guid eventsGuid = typeof(__M_BEN_STATUS).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmp);
             m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -366,8 +366,8 @@ namespace BENMGT
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null; 
-            Guid iid_coclass_interface = new Guid(new byte[] { 0x05, 0x3d, 0x34, 0xf7, 0x31, 0xe5, 0x2f, 0x42, 0xb1, 0xc4, 0x56, 0xb7, 0x0c, 0x84, 0xf3, 0x3d });
-            m_ConnectionPointContainer.FindConnectionPoint(ref iid_coclass_interface, out tmp);
+            Guid eventsGuid = typeof(__M_DEPENDENT_CODE).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmp);
             m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -483,8 +483,8 @@ namespace BENMGT
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null; 
-            Guid iid_coclass_interface = new Guid(new byte[] { 0x89, 0x06, 0xe3, 0x60, 0xdd, 0x5c, 0xb7, 0x46, 0x8c, 0xe6, 0x97, 0x96, 0x8d, 0xa0, 0x07, 0x8f });
-            m_ConnectionPointContainer.FindConnectionPoint(ref iid_coclass_interface, out tmp);
+            Guid eventsGuid = typeof(__D_EMP_CUSTOMER).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmp);
             m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -599,8 +599,8 @@ namespace BENMGT
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null; 
-            Guid iid_coclass_interface = new Guid(new byte[] { 0x72, 0x22, 0x6c, 0x44, 0xb5, 0xcb, 0xae, 0x4f, 0xb8, 0x92, 0x80, 0xca, 0xb5, 0x9a, 0x2b, 0x55 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref iid_coclass_interface, out tmp);
+            Guid eventsGuid = typeof(__M_PLAN_CODE).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmp);
             m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -716,8 +716,8 @@ namespace BENMGT
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null; 
-            Guid iid_coclass_interface = new Guid(new byte[] { 0xbc, 0x69, 0xc6, 0x29, 0x87, 0x19, 0xaa, 0x4d, 0xae, 0xc2, 0x8c, 0xad, 0x83, 0xd3, 0x5f, 0x29 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref iid_coclass_interface, out tmp);
+            Guid eventsGuid = typeof(__D_DEPENDENTS).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmp);
             m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
